@@ -8,10 +8,11 @@ namespace LORVETRO
     {
         public static void WriteLog(string strPage, string strMethod, string strMessage, string strModule)
         {
+            DateTime dtNow = DateTime.Now;
             string strFolder = Path.Combine(HttpRuntime.AppDomainAppPath, "App_Data");
             Directory.CreateDirectory(strFolder);
-            File.AppendAllText(Path.Combine(strFolder, strModule + "_" + DateTime.Now.ToString("yyyyMMdd") + ".log"),
-                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + strPage + " " + strMethod + " " + strMessage + Environment.NewLine);
+            File.AppendAllText(Path.Combine(strFolder, strModule + "_" + dtNow.ToString("yyyyMMdd") + ".log"),
+                dtNow.ToString("yyyy-MM-dd HH:mm:ss") + " " + strPage + " " + strMethod + " " + strMessage + Environment.NewLine);
         }
     }
 }
