@@ -1,6 +1,4 @@
 using System;
-using System.IO.Compression;
-using System.Security.Cryptography;
 public class PaymentGateway_RequestSynoroHoldSync : LORVETRO.BasePageUI
 {
     protected System.Web.UI.HtmlControls.HtmlInputHidden Init;
